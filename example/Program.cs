@@ -1,0 +1,6 @@
+// Plays Unity's part: each argument Script.Method creates that script and clicks that handler.
+foreach (var arg in args) {
+    var parts = arg.Split('.');
+    var type = System.Type.GetType(parts[0]);
+    type.GetMethod(parts[1]).Invoke(System.Activator.CreateInstance(type), null);
+}
