@@ -1,4 +1,3 @@
-// Plays Unity's part: each argument Script.Method creates that script and clicks that handler.
 foreach (var arg in args) {
     var parts = arg.Split('.');
     var type = System.Type.GetType(parts[0]);
